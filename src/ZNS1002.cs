@@ -257,10 +257,10 @@ namespace ZNS1002
                 SetLang("en-US", this, typeof(ZNS1002));
                 // Add available serial ports
                 this.comboPort.Items.AddRange(SerialPort.GetPortNames());
-                // If GetPortNames finds no ports, the list is empty and index 0 throws. The empty
-                // catch then skips the DataReceived hookup, the timer start, the graph setup and
-                // the tab removal.
-                this.comboPort.SelectedIndex = 0;
+                // If GetPortNames finds no ports, the list is empty and nothing is selected, so
+                // the steps below still run.
+                if (this.comboPort.Items.Count > 0)
+                    this.comboPort.SelectedIndex = 0;
                 this.comboBaudRate.SelectedIndex = 0;
                 // The receive handler is attached here rather than in the designer. Load runs
                 // once, so it is attached once; attaching it again would run the frame parser
