@@ -62,12 +62,20 @@ namespace ZNS1002.Tests
         public void Pump(Func<bool> done)
         {
             Stopwatch watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < 5000)
+            bool finished;
+            while (!(finished = done()) && watch.ElapsedMilliseconds < 5000)
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
-            Assert.True(done(), "timed out");
+            Assert.True(finished, "timed out");
+        }
+
+        /// <summary>Lets the form run for a while, for checks that something did not happen.</summary>
+        public void PumpFor(int milliseconds)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            Pump(() => watch.ElapsedMilliseconds >= milliseconds);
         }
 
         /// <summary>Makes the pseudo-terminal pair and opens the program's end with buttonOpen.</summary>
@@ -101,7 +109,7 @@ namespace ZNS1002.Tests
             byte[] frame = new byte[10];
             for (int i = 0; i < 10; i++)
             {
-                Assert.True(fromProgram.TryTake(out frame[i], 3000), "no command came");
+                Pump(() => fromProgram.TryTake(out frame[i], 10));
             }
             Assert.Equal(new byte[] { 0x55, 0xAA, group, command, payload4, payload5, 0, 0, 0, 0 }, frame);
         }
