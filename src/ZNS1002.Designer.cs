@@ -455,6 +455,7 @@ namespace ZNS1002
             this.checkBox7.BackgroundImage = null;
             this.checkBox7.Name = "checkBox7";
             this.checkBox7.UseVisualStyleBackColor = true;
+            this.checkBox7.CheckedChanged += new System.EventHandler(this.checkBox7_CheckedChanged);
             // 
             // checkBox8
             // 
