@@ -14,15 +14,22 @@ namespace ZNS1002.Tests
             using (Harness harness = new Harness())
             {
                 harness.Open();
-                foreach (var box in new[] { new { Number = 1, Code = 0x04 }, new { Number = 2, Code = 0x05 }, new { Number = 3, Code = 0x06 }, new { Number = 4, Code = 0x07 }, new { Number = 7, Code = 0x0A } })
-                {
-                    CheckBox checkBox = harness.Get<CheckBox>("checkBox" + box.Number);
-                    checkBox.Checked = true;
-                    harness.Expect(0x00, (byte)box.Code, 0x00);
-                    checkBox.Checked = false;
-                    harness.Expect(0x00, (byte)box.Code, 0xFF);
-                }
+                Toggle(harness, 1, 0x04, 0x00, 0xFF);
+                Toggle(harness, 2, 0x05, 0x00, 0xFF);
+                Toggle(harness, 3, 0x06, 0x00, 0xFF);
+                Toggle(harness, 4, 0x07, 0x00, 0xFF);
+                Toggle(harness, 7, 0x0A, 0x00, 0xFF);
             }
+        }
+
+        /// <summary>Ticks a check box, then clears it, and takes the frame each sends.</summary>
+        static void Toggle(Harness harness, int number, byte command, byte whenChecked, byte whenCleared)
+        {
+            CheckBox checkBox = harness.Get<CheckBox>("checkBox" + number);
+            checkBox.Checked = true;
+            harness.Expect(0x00, command, whenChecked);
+            checkBox.Checked = false;
+            harness.Expect(0x00, command, whenCleared);
         }
 
         [Fact]
@@ -141,14 +148,8 @@ namespace ZNS1002.Tests
                 harness.Expect(0x00, 0x28, 0x00);
                 Assert.False(lowBattery.Enabled);
 
-                foreach (var box in new[] { new { Number = 14, Code = 0x2A }, new { Number = 15, Code = 0x2B } })
-                {
-                    CheckBox checkBox = harness.Get<CheckBox>("checkBox" + box.Number);
-                    checkBox.Checked = true;
-                    harness.Expect(0x00, (byte)box.Code, 0xFF);
-                    checkBox.Checked = false;
-                    harness.Expect(0x00, (byte)box.Code, 0x00);
-                }
+                Toggle(harness, 14, 0x2A, 0xFF, 0x00);
+                Toggle(harness, 15, 0x2B, 0xFF, 0x00);
             }
         }
 
