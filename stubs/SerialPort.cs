@@ -16,7 +16,7 @@ namespace System.IO.Ports
     public class SerialPort : Component
     {
         private readonly Queue<byte> received = new Queue<byte>();
-        private FileStream readStream;
+        private volatile FileStream readStream;
         private FileStream writeStream;
 
         public SerialPort(IContainer container)
