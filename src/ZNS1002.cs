@@ -362,7 +362,7 @@ namespace ZNS1002
         /// <summary>
         /// Sends command 0x01 (READ_CONF). Outgoing frames are 10 bytes: 0x55 0xAA header, byte 2
         /// group (0x00 here, 0xF0 for a few buttons), byte 3 command, bytes 4-8 payload, byte 9
-        /// last. Every sender in this file follows the same layout.
+        /// the XOR of bytes 2-8. Every sender in this file follows the same layout.
         /// </summary>
         private void ProtocolProcessFunc01()
         {
@@ -385,7 +385,7 @@ namespace ZNS1002
                 {
                     Sum ^= dataBuf[i];
                 }
-                dataBuf[9] &= 0xFF;
+                dataBuf[9] = Sum;
                 mySerialPort.Write(dataBuf, 0, 10);
             }
             catch
@@ -1098,7 +1098,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
                 else
@@ -1144,7 +1144,7 @@ namespace ZNS1002
                         {
                             Sum ^= dataBuf[i];
                         }
-                        dataBuf[9] &= 0xFF;
+                        dataBuf[9] = Sum;
                         mySerialPort.Write(dataBuf, 0, 10);
                     }
                     else if (button1.Text == LocRM.GetString("StrRCStopCalibration", ci))
@@ -1155,7 +1155,7 @@ namespace ZNS1002
                         {
                             Sum ^= dataBuf[i];
                         }
-                        dataBuf[9] &= 0xFF;
+                        dataBuf[9] = Sum;
                         mySerialPort.Write(dataBuf, 0, 10);
 
 
@@ -1200,7 +1200,7 @@ namespace ZNS1002
                         {
                             Sum ^= dataBuf[i];
                         }
-                        dataBuf[9] &= 0xFF;
+                        dataBuf[9] = Sum;
                         mySerialPort.Write(dataBuf, 0, 10);
                     }
                 }
@@ -1243,7 +1243,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     // MotorScrollValue is shared by all four sliders. A frame is sent only when
                     // the value differs from the last value sent by any slider. Example: after
                     // motor 1 is sent at 50, dragging motor 2 to 50 sends nothing.
@@ -1279,7 +1279,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     if (MotorScrollValue != (byte)trackBar9.Value)
                     {
                         mySerialPort.Write(dataBuf, 0, 10);
@@ -1320,7 +1320,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     if (MotorScrollValue != (byte)trackBar10.Value)
                     {
                         mySerialPort.Write(dataBuf, 0, 10);
@@ -1350,7 +1350,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     if (MotorScrollValue != (byte)trackBar10.Value)
                     {
                         mySerialPort.Write(dataBuf, 0, 10);
@@ -1391,7 +1391,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     if (MotorScrollValue != (byte)trackBar11.Value)
                     {
                         mySerialPort.Write(dataBuf, 0, 10);
@@ -1421,7 +1421,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     // trackBar9 was set to this bar's value just above, so comparing trackBar9 is
                     // the same as comparing this bar.
                     if (MotorScrollValue != (byte)trackBar9.Value)
@@ -1464,7 +1464,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     if (MotorScrollValue != (byte)trackBar12.Value)
                     {
                         mySerialPort.Write(dataBuf, 0, 10);
@@ -1494,7 +1494,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     // trackBar9 already holds this bar's value, as in trackBar11_Scroll.
                     if (MotorScrollValue != (byte)trackBar9.Value)
                     {
@@ -1537,7 +1537,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
                 else
@@ -1561,7 +1561,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
             }
@@ -1602,7 +1602,7 @@ namespace ZNS1002
                 {
                     Sum ^= dataBuf[i];
                 }
-                dataBuf[9] &= 0xFF;
+                dataBuf[9] = Sum;
                 // With the port closed, Write throws and the empty catch drops the frame without
                 // any message.
                 mySerialPort.Write(dataBuf, 0, 10);
@@ -1644,7 +1644,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
                 else
@@ -1670,7 +1670,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
             }
@@ -1708,7 +1708,7 @@ namespace ZNS1002
                 {
                     Sum ^= dataBuf[i];
                 }
-                dataBuf[9] &= 0xFF;
+                dataBuf[9] = Sum;
                 mySerialPort.Write(dataBuf, 0, 10);
             }
             catch { }
@@ -1745,7 +1745,7 @@ namespace ZNS1002
                 {
                     Sum ^= dataBuf[i];
                 }
-                dataBuf[9] &= 0xFF;
+                dataBuf[9] = Sum;
                 mySerialPort.Write(dataBuf, 0, 10);
             }
             catch { }
@@ -1782,7 +1782,7 @@ namespace ZNS1002
                 {
                     Sum ^= dataBuf[i];
                 }
-                dataBuf[9] &= 0xFF;
+                dataBuf[9] = Sum;
                 mySerialPort.Write(dataBuf, 0, 10);
             }
             catch { }
@@ -1819,7 +1819,7 @@ namespace ZNS1002
                 {
                     Sum ^= dataBuf[i];
                 }
-                dataBuf[9] &= 0xFF;
+                dataBuf[9] = Sum;
                 mySerialPort.Write(dataBuf, 0, 10);
             }
             catch { }
@@ -1853,7 +1853,7 @@ namespace ZNS1002
                 {
                     Sum ^= dataBuf[i];
                 }
-                dataBuf[9] &= 0xFF;
+                dataBuf[9] = Sum;
                 mySerialPort.Write(dataBuf, 0, 10);
             }
             catch { }
@@ -1892,7 +1892,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
                 else
@@ -1918,7 +1918,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
             }
@@ -1960,7 +1960,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
             }
@@ -1995,7 +1995,7 @@ namespace ZNS1002
                 {
                     Sum ^= dataBuf[i];
                 }
-                dataBuf[9] &= 0xFF;
+                dataBuf[9] = Sum;
                 mySerialPort.Write(dataBuf, 0, 10);
             }
             catch { }
@@ -2034,7 +2034,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
             }
@@ -2069,7 +2069,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
             }
@@ -2108,7 +2108,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
                 else
@@ -2133,7 +2133,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
             }
@@ -2171,7 +2171,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
                 else
@@ -2196,7 +2196,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
             }
@@ -2234,7 +2234,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
                 else
@@ -2259,7 +2259,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
             }
@@ -2297,7 +2297,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
                 else
@@ -2322,7 +2322,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
             }
@@ -2360,7 +2360,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
                 else
@@ -2385,7 +2385,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
             }
@@ -2424,7 +2424,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
             }
@@ -2459,7 +2459,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
             }
@@ -2497,7 +2497,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
                 else
@@ -2522,7 +2522,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
             }
@@ -2560,7 +2560,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
                 else
@@ -2585,7 +2585,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
             }
@@ -2624,7 +2624,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
             }
@@ -2659,7 +2659,7 @@ namespace ZNS1002
                     {
                         Sum ^= dataBuf[i];
                     }
-                    dataBuf[9] &= 0xFF;
+                    dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
                 }
             }
@@ -2694,7 +2694,7 @@ namespace ZNS1002
                 {
                     Sum ^= dataBuf[i];
                 }
-                dataBuf[9] &= 0xFF;
+                dataBuf[9] = Sum;
                 mySerialPort.Write(dataBuf, 0, 10);
             }
             catch { }

@@ -66,7 +66,7 @@ namespace FlightController
         }
 
         /// <summary>
-        /// Applies one command. Byte 9 is not checked: the program always sends 0x00 there.
+        /// Applies one command. Byte 9, the XOR of bytes 2 to 8, is not checked.
         /// Two-byte values come high byte first.
         /// </summary>
         static void Apply(byte[] command)

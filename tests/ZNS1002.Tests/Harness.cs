@@ -103,7 +103,7 @@ namespace ZNS1002.Tests
             Expect(0x00, 0x01);
         }
 
-        /// <summary>Takes the next 10-byte command and checks its group, command and payload; byte 9 stays 0x00.</summary>
+        /// <summary>Takes the next 10-byte command and checks its group, command and payload, and that byte 9 is the XOR of bytes 2 to 8.</summary>
         public void Expect(byte group, byte command, byte payload4 = 0, byte payload5 = 0)
         {
             byte[] frame = new byte[10];
@@ -111,7 +111,7 @@ namespace ZNS1002.Tests
             {
                 Pump(() => fromProgram.TryTake(out frame[i], 10));
             }
-            Assert.Equal(new byte[] { 0x55, 0xAA, group, command, payload4, payload5, 0, 0, 0, 0 }, frame);
+            Assert.Equal(new byte[] { 0x55, 0xAA, group, command, payload4, payload5, 0, 0, 0, (byte)(group ^ command ^ payload4 ^ payload5) }, frame);
         }
 
         public void ExpectNothing()
