@@ -700,7 +700,7 @@ namespace ZNS1002
                 numericUpDown2.Value = tSerialProtocolStatus.RollNeutralValue;
                 numericUpDown3.Value = tSerialProtocolStatus.PitchOffsetValue;
                 numericUpDown4.Value = tSerialProtocolStatus.RollOffsetValue;
-                numericUpDown5.Value = tSerialProtocolStatus.PitchLockedValue;
+                numericUpDown5.Value = (SByte)tSerialProtocolStatus.PitchLockedValue;
             }
             catch { }
 
