@@ -181,6 +181,7 @@ namespace ZNS1002
         private Int64 iEventSemaphoreReceiveFlag = 0;
         private Int16 iEventSemaphoneSendFlag = 0;
         private byte MotorScrollValue = 0;
+        private byte MotorScrollCommand = 0;
         #endregion
         #region 
         /// <summary>
@@ -1074,8 +1075,8 @@ namespace ZNS1002
         #region button7_Click()
         /// <summary>
         /// Sends 0x1C (TEST_MOTOR_CLO) only when checkBox10 is checked. The four sliders are zeroed
-        /// either way. Assigning Value does not raise Scroll, so zeroing sends no motor frames and
-        /// MotorScrollValue keeps the last value sent.
+        /// either way. Assigning Value does not raise Scroll, so zeroing sends no motor frames.
+        /// MotorScrollCommand records 0x1C, so the next slider frame is sent at any value.
         /// </summary>
         private void button7_Click(object sender, EventArgs e)
         {
@@ -1100,6 +1101,7 @@ namespace ZNS1002
                     }
                     dataBuf[9] = Sum;
                     mySerialPort.Write(dataBuf, 0, 10);
+                    MotorScrollCommand = dataBuf[3];
                 }
                 else
                 {
@@ -1244,13 +1246,15 @@ namespace ZNS1002
                         Sum ^= dataBuf[i];
                     }
                     dataBuf[9] = Sum;
-                    // MotorScrollValue is shared by all four sliders. A frame is sent only when
-                    // the value differs from the last value sent by any slider. Example: after
-                    // motor 1 is sent at 50, dragging motor 2 to 50 sends nothing.
-                    if (MotorScrollValue != (byte)trackBar9.Value)
+                    // MotorScrollValue and MotorScrollCommand hold the last frame sent by any
+                    // slider. A frame is sent only when its value or command differs from it, so
+                    // repeated Scroll events at one value send once, and motor 2 at 50 is still
+                    // sent after motor 1 at 50.
+                    if (MotorScrollValue != (byte)trackBar9.Value || MotorScrollCommand != dataBuf[3])
                     {
                         mySerialPort.Write(dataBuf, 0, 10);
                         MotorScrollValue = (byte)trackBar9.Value;
+                        MotorScrollCommand = dataBuf[3];
                     }
                 }
                 else
@@ -1280,10 +1284,11 @@ namespace ZNS1002
                         Sum ^= dataBuf[i];
                     }
                     dataBuf[9] = Sum;
-                    if (MotorScrollValue != (byte)trackBar9.Value)
+                    if (MotorScrollValue != (byte)trackBar9.Value || MotorScrollCommand != dataBuf[3])
                     {
                         mySerialPort.Write(dataBuf, 0, 10);
                         MotorScrollValue = (byte)trackBar9.Value;
+                        MotorScrollCommand = dataBuf[3];
                     }
                 }
             }
@@ -1321,10 +1326,11 @@ namespace ZNS1002
                         Sum ^= dataBuf[i];
                     }
                     dataBuf[9] = Sum;
-                    if (MotorScrollValue != (byte)trackBar10.Value)
+                    if (MotorScrollValue != (byte)trackBar10.Value || MotorScrollCommand != dataBuf[3])
                     {
                         mySerialPort.Write(dataBuf, 0, 10);
                         MotorScrollValue = (byte)trackBar10.Value;
+                        MotorScrollCommand = dataBuf[3];
                     }
                 }
                 else
@@ -1351,10 +1357,11 @@ namespace ZNS1002
                         Sum ^= dataBuf[i];
                     }
                     dataBuf[9] = Sum;
-                    if (MotorScrollValue != (byte)trackBar10.Value)
+                    if (MotorScrollValue != (byte)trackBar10.Value || MotorScrollCommand != dataBuf[3])
                     {
                         mySerialPort.Write(dataBuf, 0, 10);
                         MotorScrollValue = (byte)trackBar10.Value;
+                        MotorScrollCommand = dataBuf[3];
                     }
                 }
             }
@@ -1392,10 +1399,11 @@ namespace ZNS1002
                         Sum ^= dataBuf[i];
                     }
                     dataBuf[9] = Sum;
-                    if (MotorScrollValue != (byte)trackBar11.Value)
+                    if (MotorScrollValue != (byte)trackBar11.Value || MotorScrollCommand != dataBuf[3])
                     {
                         mySerialPort.Write(dataBuf, 0, 10);
                         MotorScrollValue = (byte)trackBar11.Value;
+                        MotorScrollCommand = dataBuf[3];
                     }
                 }
                 else
@@ -1424,10 +1432,11 @@ namespace ZNS1002
                     dataBuf[9] = Sum;
                     // trackBar9 was set to this bar's value just above, so comparing trackBar9 is
                     // the same as comparing this bar.
-                    if (MotorScrollValue != (byte)trackBar9.Value)
+                    if (MotorScrollValue != (byte)trackBar9.Value || MotorScrollCommand != dataBuf[3])
                     {
                         mySerialPort.Write(dataBuf, 0, 10);
                         MotorScrollValue = (byte)trackBar9.Value;
+                        MotorScrollCommand = dataBuf[3];
                     }
                 }
             }
@@ -1465,10 +1474,11 @@ namespace ZNS1002
                         Sum ^= dataBuf[i];
                     }
                     dataBuf[9] = Sum;
-                    if (MotorScrollValue != (byte)trackBar12.Value)
+                    if (MotorScrollValue != (byte)trackBar12.Value || MotorScrollCommand != dataBuf[3])
                     {
                         mySerialPort.Write(dataBuf, 0, 10);
                         MotorScrollValue = (byte)trackBar12.Value;
+                        MotorScrollCommand = dataBuf[3];
                     }
                 }
                 else
@@ -1496,10 +1506,11 @@ namespace ZNS1002
                     }
                     dataBuf[9] = Sum;
                     // trackBar9 already holds this bar's value, as in trackBar11_Scroll.
-                    if (MotorScrollValue != (byte)trackBar9.Value)
+                    if (MotorScrollValue != (byte)trackBar9.Value || MotorScrollCommand != dataBuf[3])
                     {
                         mySerialPort.Write(dataBuf, 0, 10);
                         MotorScrollValue = (byte)trackBar9.Value;
+                        MotorScrollCommand = dataBuf[3];
                     }
                 }
             }
