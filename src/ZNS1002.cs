@@ -37,10 +37,9 @@ namespace ZNS1002
         }
 
         /// <summary>
-        /// Each member's value is the command byte that senders place at dataBuf[3]. The handlers
-        /// write the numbers as literals rather than using these members, so renumbering here
-        /// changes nothing on the wire. SettingTotal follows CALIB and therefore takes 0x27. The
-        /// codes 0x27 to 0x2C sent further down have no named member.
+        /// Each member's value is the command byte that senders place at dataBuf[3], so
+        /// renumbering a member changes what goes on the wire. SettingTotal follows CALIB and
+        /// therefore takes 0x27. The codes 0x27 to 0x2C sent further down have no named member.
         /// </summary>
         public enum SerialProtocolSetting :byte
         {
@@ -374,7 +373,7 @@ namespace ZNS1002
                 dataBuf[0] = 0x55;
                 dataBuf[1] = 0xaa;
                 dataBuf[2] = 0x00;
-                dataBuf[3] = 0x01;
+                dataBuf[3] = (Byte)SerialProtocolSetting.READ_CONF;
                 dataBuf[4] = 0x00;
                 dataBuf[5] = 0x00;
                 dataBuf[6] = 0x00;
@@ -1088,7 +1087,7 @@ namespace ZNS1002
                     dataBuf[0] = 0x55;
                     dataBuf[1] = 0xaa;
                     dataBuf[2] = 0x00;
-                    dataBuf[3] = 0x1C;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.TEST_MOTOR_CLO;
                     dataBuf[4] = 0x00;
                     dataBuf[5] = 0x00;
                     dataBuf[6] = 0x00;
@@ -1132,7 +1131,7 @@ namespace ZNS1002
                     dataBuf[0] = 0x55;
                     dataBuf[1] = 0xaa;
                     dataBuf[2] = 0x00;
-                    dataBuf[3] = 0x02;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.RC_CHECK_START;
                     dataBuf[4] = 0x00;
                     dataBuf[5] = 0x00;
                     dataBuf[6] = 0x00;
@@ -1141,7 +1140,7 @@ namespace ZNS1002
                     if (button1.Text == LocRM.GetString("button1.Text", ci))
                     {
                         button1.Text = LocRM.GetString("StrRCStopCalibration", ci);
-                        dataBuf[3] = 0x02;    //dataBuf[3] = 0x02 表示启用遥控器校准
+                        dataBuf[3] = (Byte)SerialProtocolSetting.RC_CHECK_START;    //dataBuf[3] = 0x02 表示启用遥控器校准
                         for (Byte i = 2; i < 9; i++)
                         {
                             Sum ^= dataBuf[i];
@@ -1152,7 +1151,7 @@ namespace ZNS1002
                     else if (button1.Text == LocRM.GetString("StrRCStopCalibration", ci))
                     {
                         button1.Text = LocRM.GetString("button1.Text", ci);
-                        dataBuf[3] = 0x03;        //dataBuf[3] = 0x03 表示关闭遥控器校准
+                        dataBuf[3] = (Byte)SerialProtocolSetting.RC_CHECK_END;        //dataBuf[3] = 0x03 表示关闭遥控器校准
                         for (Byte i = 2; i < 9; i++)
                         {
                             Sum ^= dataBuf[i];
@@ -1197,7 +1196,7 @@ namespace ZNS1002
                     if (button2.Text == LocRM.GetString("button2.Text", ci))
                     {
                         button2.Text = LocRM.GetString("StrIMUCalibrating", ci);
-                        dataBuf[3] = 0x26;
+                        dataBuf[3] = (Byte)SerialProtocolSetting.CALIB;
                         for (Byte i = 2; i < 9; i++)
                         {
                             Sum ^= dataBuf[i];
@@ -1238,7 +1237,7 @@ namespace ZNS1002
                     dataBuf[7] = 0x00;
                     dataBuf[8] = 0x00;
 
-                    dataBuf[3] = 0x15;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.TEST_MOTOR1;
                     dataBuf[4] = Convert.ToByte(trackBar9.Value);
 
                     for (Byte i = 2; i < 9; i++)
@@ -1274,7 +1273,7 @@ namespace ZNS1002
                     // With checkBox12 checked, one 0x1B (TEST_MOTOR_ALL) frame drives all motors
                     // and the other bars are mirrored. Assigning Value does not raise Scroll, so
                     // mirroring does not re-enter these handlers.
-                    dataBuf[3] = 0x1B;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.TEST_MOTOR_ALL;
                     dataBuf[4] = Convert.ToByte(trackBar9.Value);
                     trackBar10.Value = trackBar9.Value;
                     trackBar11.Value = trackBar9.Value;
@@ -1318,7 +1317,7 @@ namespace ZNS1002
                     dataBuf[7] = 0x00;
                     dataBuf[8] = 0x00;
 
-                    dataBuf[3] = 0x16;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.TEST_MOTOR2;
                     dataBuf[4] = Convert.ToByte(trackBar10.Value);
 
                     for (Byte i = 2; i < 9; i++)
@@ -1347,7 +1346,7 @@ namespace ZNS1002
                     dataBuf[7] = 0x00;
                     dataBuf[8] = 0x00;
 
-                    dataBuf[3] = 0x1B;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.TEST_MOTOR_ALL;
                     dataBuf[4] = Convert.ToByte(trackBar10.Value);
                     trackBar9.Value = trackBar10.Value;
                     trackBar11.Value = trackBar10.Value;
@@ -1391,7 +1390,7 @@ namespace ZNS1002
                     dataBuf[7] = 0x00;
                     dataBuf[8] = 0x00;
 
-                    dataBuf[3] = 0x17;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.TEST_MOTOR3;
                     dataBuf[4] = Convert.ToByte(trackBar11.Value);
 
                     for (Byte i = 2; i < 9; i++)
@@ -1420,7 +1419,7 @@ namespace ZNS1002
                     dataBuf[7] = 0x00;
                     dataBuf[8] = 0x00;
 
-                    dataBuf[3] = 0x1B;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.TEST_MOTOR_ALL;
                     dataBuf[4] = Convert.ToByte(trackBar11.Value);
                     trackBar10.Value = trackBar11.Value;
                     trackBar9.Value = trackBar11.Value;
@@ -1466,7 +1465,7 @@ namespace ZNS1002
                     dataBuf[7] = 0x00;
                     dataBuf[8] = 0x00;
 
-                    dataBuf[3] = 0x18;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.TEST_MOTOR4;
                     dataBuf[4] = Convert.ToByte(trackBar12.Value);
 
                     for (Byte i = 2; i < 9; i++)
@@ -1495,7 +1494,7 @@ namespace ZNS1002
                     dataBuf[7] = 0x00;
                     dataBuf[8] = 0x00;
 
-                    dataBuf[3] = 0x1B;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.TEST_MOTOR_ALL;
                     dataBuf[4] = Convert.ToByte(trackBar12.Value);
                     trackBar10.Value = trackBar12.Value;
                     trackBar11.Value = trackBar12.Value;
@@ -1541,7 +1540,7 @@ namespace ZNS1002
                     dataBuf[7] = 0x00;
                     dataBuf[8] = 0x00;
 
-                    dataBuf[3] = 0x1F;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.FLAT_KEY;
                     dataBuf[4] = 0xFF;
 
                     for (Byte i = 2; i < 9; i++)
@@ -1565,7 +1564,7 @@ namespace ZNS1002
                     dataBuf[7] = 0x00;
                     dataBuf[8] = 0x00;
 
-                    dataBuf[3] = 0x1F;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.FLAT_KEY;
                     dataBuf[4] = 0x00;
 
                     for (Byte i = 2; i < 9; i++)
@@ -1604,7 +1603,7 @@ namespace ZNS1002
                 dataBuf[7] = 0x00;
                 dataBuf[8] = 0x00;
 
-                dataBuf[3] = 0x21;
+                dataBuf[3] = (Byte)SerialProtocolSetting.P_MID;
                 tempBuf = BitConverter.GetBytes(Convert.ToInt16(numericUpDown1.Value));
                 dataBuf[5] = tempBuf[0];
                 dataBuf[4] = tempBuf[1];
@@ -1648,7 +1647,7 @@ namespace ZNS1002
                     dataBuf[7] = 0x00;
                     dataBuf[8] = 0x00;
 
-                    dataBuf[3] = 0x20;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.FLAT_LOCK;
                     dataBuf[4] = 0x00;
 
                     for (Byte i = 2; i < 9; i++)
@@ -1674,7 +1673,7 @@ namespace ZNS1002
                     dataBuf[7] = 0x00;
                     dataBuf[8] = 0x00;
 
-                    dataBuf[3] = 0x20;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.FLAT_LOCK;
                     dataBuf[4] = 0xFF;
 
                     for (Byte i = 2; i < 9; i++)
@@ -1711,7 +1710,7 @@ namespace ZNS1002
                 dataBuf[7] = 0x00;
                 dataBuf[8] = 0x00;
 
-                dataBuf[3] = 0x25;
+                dataBuf[3] = (Byte)SerialProtocolSetting.P_LOCK;
                 tempBuf = BitConverter.GetBytes(Convert.ToInt16(numericUpDown5.Value));
                 dataBuf[4] = tempBuf[0];
 
@@ -1747,7 +1746,7 @@ namespace ZNS1002
                 dataBuf[7] = 0x00;
                 dataBuf[8] = 0x00;
 
-                dataBuf[3] = 0x22;
+                dataBuf[3] = (Byte)SerialProtocolSetting.R_MID;
                 tempBuf = BitConverter.GetBytes(Convert.ToInt16(numericUpDown2.Value));
                 dataBuf[5] = tempBuf[0];
                 dataBuf[4] = tempBuf[1];
@@ -1784,7 +1783,7 @@ namespace ZNS1002
                 dataBuf[7] = 0x00;
                 dataBuf[8] = 0x00;
 
-                dataBuf[3] = 0x23;
+                dataBuf[3] = (Byte)SerialProtocolSetting.P_COMP;
                 tempBuf = BitConverter.GetBytes(Convert.ToInt16(numericUpDown3.Value));
                 dataBuf[5] = tempBuf[0];
                 dataBuf[4] = tempBuf[1];
@@ -1821,7 +1820,7 @@ namespace ZNS1002
                 dataBuf[7] = 0x00;
                 dataBuf[8] = 0x00;
 
-                dataBuf[3] = 0x24;
+                dataBuf[3] = (Byte)SerialProtocolSetting.R_COMP;
                 tempBuf = BitConverter.GetBytes(Convert.ToInt16(numericUpDown4.Value));
                 dataBuf[5] = tempBuf[0];
                 dataBuf[4] = tempBuf[1];
@@ -1962,7 +1961,7 @@ namespace ZNS1002
                     dataBuf[7] = 0x00;
                     dataBuf[8] = 0x00;
 
-                    dataBuf[3] = 0x1D;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.LOW_POWER;
                     tempBuf = BitConverter.GetBytes(Convert.ToInt16(numericUpDown6.Value));
                     dataBuf[5] = tempBuf[0];
                     dataBuf[4] = tempBuf[1];
@@ -2112,7 +2111,7 @@ namespace ZNS1002
                     dataBuf[8] = 0x00;
 
                     dataBuf[2] = 0x00;
-                    dataBuf[3] = 0x04;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.CH1_DIR;
                     dataBuf[4] = 0x00;
 
                     for (Byte i = 2; i < 9; i++)
@@ -2137,7 +2136,7 @@ namespace ZNS1002
                     dataBuf[8] = 0x00;
 
                     dataBuf[2] = 0x00;
-                    dataBuf[3] = 0x04;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.CH1_DIR;
                     dataBuf[4] = 0xFF;
 
                     for (Byte i = 2; i < 9; i++)
@@ -2175,7 +2174,7 @@ namespace ZNS1002
                     dataBuf[8] = 0x00;
 
                     dataBuf[2] = 0x00;
-                    dataBuf[3] = 0x05;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.CH2_DIR;
                     dataBuf[4] = 0x00;
 
                     for (Byte i = 2; i < 9; i++)
@@ -2200,7 +2199,7 @@ namespace ZNS1002
                     dataBuf[8] = 0x00;
 
                     dataBuf[2] = 0x00;
-                    dataBuf[3] = 0x05;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.CH2_DIR;
                     dataBuf[4] = 0xFF;
 
                     for (Byte i = 2; i < 9; i++)
@@ -2238,7 +2237,7 @@ namespace ZNS1002
                     dataBuf[8] = 0x00;
 
                     dataBuf[2] = 0x00;
-                    dataBuf[3] = 0x06;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.CH3_DIR;
                     dataBuf[4] = 0x00;
 
                     for (Byte i = 2; i < 9; i++)
@@ -2263,7 +2262,7 @@ namespace ZNS1002
                     dataBuf[8] = 0x00;
 
                     dataBuf[2] = 0x00;
-                    dataBuf[3] = 0x06;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.CH3_DIR;
                     dataBuf[4] = 0xFF;
 
                     for (Byte i = 2; i < 9; i++)
@@ -2301,7 +2300,7 @@ namespace ZNS1002
                     dataBuf[8] = 0x00;
 
                     dataBuf[2] = 0x00;
-                    dataBuf[3] = 0x07;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.CH4_DIR;
                     dataBuf[4] = 0x00;
 
                     for (Byte i = 2; i < 9; i++)
@@ -2326,7 +2325,7 @@ namespace ZNS1002
                     dataBuf[8] = 0x00;
 
                     dataBuf[2] = 0x00;
-                    dataBuf[3] = 0x07;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.CH4_DIR;
                     dataBuf[4] = 0xFF;
 
                     for (Byte i = 2; i < 9; i++)
@@ -2364,7 +2363,7 @@ namespace ZNS1002
                     dataBuf[8] = 0x00;
 
                     dataBuf[2] = 0x00;
-                    dataBuf[3] = 0x0A;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.CH7_DIR;
                     dataBuf[4] = 0x00;
 
                     for (Byte i = 2; i < 9; i++)
@@ -2389,7 +2388,7 @@ namespace ZNS1002
                     dataBuf[8] = 0x00;
 
                     dataBuf[2] = 0x00;
-                    dataBuf[3] = 0x0A;
+                    dataBuf[3] = (Byte)SerialProtocolSetting.CH7_DIR;
                     dataBuf[4] = 0xFF;
 
                     for (Byte i = 2; i < 9; i++)
