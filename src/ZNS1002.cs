@@ -23,14 +23,14 @@ namespace ZNS1002
         private float iCurrentPitch = 0;
         private float iCurrentRoll = 0;
         private float iCurrentYaw = 0;
-        private Int32 iCurrentHigh = 0;
+        private Int32 iCurrentHeight = 0;
         /// <summary>
         /// Eight radio channels. Each one is the raw 16-bit reading minus 1000, clamped to
         /// -128..128 so it fits the Minimum and Maximum of trackBar1..trackBar8.
         /// </summary>
         private Int32[] iCurrentCH = new Int32[8];
 
-        private enum EventSemaphoneFlag : ushort
+        private enum EventSemaphoreFlag : ushort
         {
             FunError = 0,
             FunTotal = 1
@@ -169,7 +169,7 @@ namespace ZNS1002
         private PointPairList ListPitch = new PointPairList();
         private PointPairList ListRoll = new PointPairList();
         private PointPairList ListYaw = new PointPairList();
-        private PointPairList ListHigh = new PointPairList();
+        private PointPairList ListHeight = new PointPairList();
         #endregion
 
         #region 
@@ -178,7 +178,7 @@ namespace ZNS1002
         private Char serialCommunicationFlag = 'a';
         private Int64 EventSemaphore = 0;
         private Int64 iEventSemaphoreReceiveFlag = 0;
-        private Int16 iEventSemaphoneSendFlag = 0;
+        private Int16 iEventSemaphoreSendFlag = 0;
         private byte MotorScrollValue = 0;
         private byte MotorScrollCommand = 0;
         #endregion
@@ -740,7 +740,7 @@ namespace ZNS1002
                 listBox1.Items.Add(LocRM.GetString("StrPitchAngle", ci) + Convert.ToString(iCurrentPitch));
                 listBox1.Items.Add(LocRM.GetString("StrRollAngle", ci) + Convert.ToString(iCurrentRoll));
                 listBox1.Items.Add(LocRM.GetString("StrYawAngle", ci) + Convert.ToString(iCurrentYaw));
-                listBox1.Items.Add(LocRM.GetString("StrHightValue", ci) + Convert.ToString(iCurrentHigh));
+                listBox1.Items.Add(LocRM.GetString("StrHightValue", ci) + Convert.ToString(iCurrentHeight));
 
                 // The version is sent in hundredths. Example: 123 is shown as 1.23.
                 toolStripStatusLabel2.Text = LocRM.GetString("StrFirmwareVersion", ci) + ((double)tSerialProtocolStatus.VersionValue / 100).ToString("f2");
@@ -820,7 +820,7 @@ namespace ZNS1002
         #region ProtocolProcessSetting()
         private void ProtocolProcessSetting()
         {
-            switch (iEventSemaphoneSendFlag)
+            switch (iEventSemaphoreSendFlag)
             {
                 default: break;
             }
