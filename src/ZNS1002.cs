@@ -231,11 +231,10 @@ namespace ZNS1002
             // Seed points at zero so the chart shows a flat baseline before any frame arrives.
             for (Int16 i = 0; i < 36; i++)
             {
-                double x = (double)new ZedGraph.XDate(DateTime.Now);
-                double y = 0;
-                ListPitch.Add(x, y);
-                ListRoll.Add(x, y);
-                ListYaw.Add(x, y);
+                double x = new ZedGraph.XDate(DateTime.Now);
+                ListPitch.Add(x, 0);
+                ListRoll.Add(x, 0);
+                ListYaw.Add(x, 0);
             }
 
             //2.根据Y轴最大最小值更新坐标轴的显示
@@ -333,10 +332,9 @@ namespace ZNS1002
             if (item != null)
             {
                 resources.ApplyResources(item, item.Name);
-                ToolStripMenuItem menuItem = item;
-                if (menuItem.DropDownItems.Count > 0)
+                if (item.DropDownItems.Count > 0)
                 {
-                    foreach (ToolStripMenuItem subItem in menuItem.DropDownItems)
+                    foreach (ToolStripMenuItem subItem in item.DropDownItems)
                     {
                         AppLang(subItem, resources);
                     }
@@ -746,21 +744,21 @@ namespace ZNS1002
                 toolStripStatusLabel2.Text = LocRM.GetString("StrFirmwareVersion", ci) + ((double)tSerialProtocolStatus.VersionValue / 100).ToString("f2");
                 // The ±128 clamp keeps these values inside the bars' range. Without it the setter
                 // throws and the catch skips every bar and text box after this one.
-                trackBar1.Value = Convert.ToInt16(iCurrentCH[0]);
+                trackBar1.Value = iCurrentCH[0];
                 this.textBox1.Text = Convert.ToString(iCurrentCH[0]);
-                trackBar2.Value = Convert.ToInt16(iCurrentCH[1]);
+                trackBar2.Value = iCurrentCH[1];
                 this.textBox2.Text = Convert.ToString(iCurrentCH[1]);
-                trackBar3.Value = Convert.ToInt16(iCurrentCH[2]);
+                trackBar3.Value = iCurrentCH[2];
                 this.textBox3.Text = Convert.ToString(iCurrentCH[2]);
-                trackBar4.Value = Convert.ToInt16(iCurrentCH[3]);
+                trackBar4.Value = iCurrentCH[3];
                 this.textBox4.Text = Convert.ToString(iCurrentCH[3]);
-                trackBar5.Value = Convert.ToInt16(iCurrentCH[4]);
+                trackBar5.Value = iCurrentCH[4];
                 this.textBox5.Text = Convert.ToString(iCurrentCH[4]);
-                trackBar6.Value = Convert.ToInt16(iCurrentCH[5]);
+                trackBar6.Value = iCurrentCH[5];
                 this.textBox6.Text = Convert.ToString(iCurrentCH[5]);
-                trackBar7.Value = Convert.ToInt16(iCurrentCH[6]);
+                trackBar7.Value = iCurrentCH[6];
                 this.textBox7.Text = Convert.ToString(iCurrentCH[6]);
-                trackBar8.Value = Convert.ToInt16(iCurrentCH[7]);
+                trackBar8.Value = iCurrentCH[7];
                 this.textBox8.Text = Convert.ToString(iCurrentCH[7]);
             }
             catch { }
@@ -972,7 +970,7 @@ namespace ZNS1002
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
-            double x, y, y1, y2;
+            double x;
 
             toolStripStatusLabel1.Text = LocRM.GetString("StrCurrentTime", ci) + DateTime.Now.ToString();
 
@@ -983,13 +981,10 @@ namespace ZNS1002
                     // Lets the X axis follow the newest timestamp on each redraw, so the graph
                     // scrolls.
                     zedGraphControl1.GraphPane.XAxis.Scale.MaxAuto = true;
-                    x = (double)new ZedGraph.XDate(DateTime.Now);
-                    y = this.iCurrentPitch;
-                    y1 = this.iCurrentRoll;
-                    y2 = this.iCurrentYaw;
-                    ListPitch.Add(x, y);
-                    ListRoll.Add(x, y1);
-                    ListYaw.Add(x, y2);
+                    x = new ZedGraph.XDate(DateTime.Now);
+                    ListPitch.Add(x, iCurrentPitch);
+                    ListRoll.Add(x, iCurrentRoll);
+                    ListYaw.Add(x, iCurrentYaw);
 
                     //3.实时滚动坐标轴的显示
                     zedGraphControl1.AxisChange();
