@@ -12,9 +12,9 @@ namespace ZNS1002
 {
     public partial class ZNS1002 : Form
     {
-        #region 
+        #region Fields
 
-        #region 
+        #region Protocol data
         /// <summary>
         /// Latest attitude from the last accepted data frame, in degrees. ProtocolProcessUpdateData
         /// clamps each value to -180..180, which matches the graph's fixed Y range, so curves never
@@ -161,7 +161,7 @@ namespace ZNS1002
         
         #endregion
 
-        #region 
+        #region Graph curves
         /// <summary>
         /// One point list per curve. timer1_Tick holds each list at 99 points once running;
         /// CreateGraph seeds 36.
@@ -172,7 +172,7 @@ namespace ZNS1002
         private PointPairList ListHeight = new PointPairList();
         #endregion
 
-        #region 
+        #region Serial state
         private string serialReadString = " ";
         private string serialSendString = " ";
         private Char serialCommunicationFlag = 'a';
@@ -182,7 +182,7 @@ namespace ZNS1002
         private byte MotorScrollValue = 0;
         private byte MotorScrollCommand = 0;
         #endregion
-        #region 
+        #region Resources
         /// <summary>
         /// Every lookup passes the fixed culture ci, not CurrentUICulture, so the culture that
         /// SetLang sets does not change these strings. buttonOpen's text is compared against
@@ -198,7 +198,7 @@ namespace ZNS1002
             InitializeComponent();
         }
 
-        #region --
+        #region CreateGraph()
         /// <summary>
         /// 初始化函数，用以创建所需要的图表基本信息，并显示初始的图表
         /// </summary>
