@@ -1576,7 +1576,7 @@ namespace ZNS1002
 
         #region numericUpDown1_ValueChanged()
         /// <summary>
-        /// Sends 0x22-style 16-bit settings, here 0x21 (P_MID). The value goes high byte in
+        /// Sends a 16-bit setting, here 0x21 (P_MID). The value goes high byte in
         /// dataBuf[4] and low byte in dataBuf[5], the reverse of GetBytes' little-endian order.
         /// Example: 300 = 0x012C is sent as 0x01, 0x2C, and -300 = 0xFED4 as 0xFE, 0xD4. Status
         /// frames carry the same fields low byte first.
@@ -1686,7 +1686,7 @@ namespace ZNS1002
         #region numericUpDown5_ValueChanged()
         /// <summary>
         /// Sends 0x25 (P_LOCK) with only the low byte. The range -20..20 fits a signed byte, so -5
-        /// goes out as 0xFB. The status frame holds this field as an unsigned byte.
+        /// goes out as 0xFB. ProtocolProcessUpdateStatus reads it back as a signed byte.
         /// </summary>
         private void numericUpDown5_ValueChanged(object sender, EventArgs e)
         {
