@@ -7,9 +7,9 @@ using ZedGraph;
 namespace ZNS1002.Tests
 {
     /// <summary>
-    /// The jobs that read from the device, through the form joined to a pseudo-terminal.
+    /// The port and what the device sends, through the form joined to a pseudo-terminal.
     /// </summary>
-    public class SerialJobTests
+    public class DeviceFrameTests
     {
         static void Put(byte[] frame, int offset, short value)
         {
